@@ -1,0 +1,10 @@
+namespace ejercicio2
+{
+    public enum Color{
+        Blanco,
+        Negro,
+        Rojo,
+        Azul,
+        Gris
+    }
+}

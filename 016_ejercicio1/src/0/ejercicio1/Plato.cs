@@ -1,0 +1,49 @@
+namespace ejercicio1;
+
+public enum Categoria{
+    Entrante,
+    Principal,
+    Postre
+}
+
+public class Plato{
+    public string Nombre{
+        get;
+    }
+
+    public decimal Precio{
+        get;
+        set;
+    }
+
+    public Categoria Categoria{
+        get;
+    }
+    
+    public override string ToString()
+    {
+            return $"{Nombre} -- {Categoria}, precio: {Precio}";
+    }
+
+    public override bool Equals(object obj)
+    {
+        if (obj is null or not Plato) return false;
+
+        return this == (Plato)obj;
+    }
+
+    public override int GetHashCode()
+    {
+        return HashCode.Combine(Nombre);
+    }
+
+    public static bool operator ==(Plato p1, Plato p2)
+    {
+        return p1.Nombre == p2.Nombre;
+    }
+
+    public static bool operator !=(Plato p1, Plato p2)
+    {
+        return !(p1 == p2);
+    }
+}
