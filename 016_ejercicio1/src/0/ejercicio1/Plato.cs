@@ -19,6 +19,12 @@ public class Plato{
     public Categoria Categoria{
         get;
     }
+
+    public Plato(string nombre, decimal precio, Categoria categoria){
+        Nombre = nombre;
+        Precio = precio;
+        Categoria = categoria;
+    }
     
     public override string ToString()
     {
