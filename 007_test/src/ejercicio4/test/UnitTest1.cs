@@ -5,17 +5,16 @@ public class UnitTest1
     [Fact]
     public void LeeNumero_DeberiaLeerEntradaCorrecta()
     {
-        int resultado = ejercicio4.Ejercicio4.LeeNumero(); 
-        Assert.Equal(87924, resultado);
+        Console.SetIn(new StringReader("87924\n"));
+        char[] resultado = ejercicio4.Ejercicio4.LeeNumero(); 
+        Assert.Equal("87924".ToCharArray(), resultado);
     }
 
     [Fact]
     public void EsCapicua_ConNumeroCapicua_DeberiaRetornarTrue()
     {
         string numeroOriginal = "123321";
-        string invertido = new string(numeroOriginal.Reverse().ToArray());
-
-        bool resultado = string.Equals(numeroOriginal, invertido, StringComparison.Ordinal);
+        bool resultado = ejercicio4.Ejercicio4.EsCapicua(numeroOriginal.ToCharArray());
 
         Assert.True(resultado);
     }
@@ -24,9 +23,7 @@ public class UnitTest1
     public void EsCapicua_ConNumeroNoCapicua_DeberiaRetornarFalse()
     {
         string numeroOriginal = "123456";
-        string invertido = new string(numeroOriginal.Reverse().ToArray());
-
-        bool resultado = string.Equals(numeroOriginal, invertido, StringComparison.Ordinal);
+        bool resultado = ejercicio4.Ejercicio4.EsCapicua(numeroOriginal.ToCharArray());
 
         Assert.False(resultado);
     }
@@ -35,9 +32,7 @@ public class UnitTest1
     public void EsCapicua_ConUnSoloDigito_DeberiaRetornarTrue()
     {
         string numeroOriginal = "5";
-        string invertido = new string(numeroOriginal.Reverse().ToArray());
-
-        bool resultado = string.Equals(numeroOriginal, invertido, StringComparison.Ordinal);
+        bool resultado = ejercicio4.Ejercicio4.EsCapicua(numeroOriginal.ToCharArray());
 
         Assert.True(resultado);
     }

@@ -5,7 +5,9 @@ using System;
  *              el siguiente algoritmo retornará true
  *              Si el array fuera 2,3,4,2 retornará false;
  */ 
-    public class Program
+namespace ejercicio4
+{
+    public class Ejercicio4
     {
         public static char[] LeeNumero()
         {
@@ -47,3 +49,4 @@ using System;
             Console.ReadKey();
         }
     }
+}
