@@ -8,6 +8,7 @@ namespace ejercicio4
     {
         public static void Main(string[] args)
         {
+            GestionPalabras();
         }
 
         public static void GestionPalabras()
@@ -54,6 +55,39 @@ namespace ejercicio4
                     frecuenciaPalabras[palabra] = 1;
                 }
             }
+
+            // Mostramos cada palabra con su frecuencia, en el orden en que aparecen
+            Console.WriteLine("Frecuencia de palabras:");
+            foreach (var entrada in frecuenciaPalabras)
+            {
+                Console.WriteLine($"{entrada.Key}: {entrada.Value}");
+            }
+        }
+
+        // Código de la palabra: cada letra de las posiciones 0 a n con su código de carácter en tres cifras
+        // (una posición más allá del final de la palabra cuenta como 000)
+        private static long ConvertirPalabra(string palabra, int n)
+        {
+            long codigo = 0;
+            for (int i = 0; i <= n; i++)
+            {
+                codigo = codigo * 1000 + (i < palabra.Length ? palabra[i] : 0);
+            }
+            return codigo;
+        }
+
+        // Cuenta cuántos códigos de las posiciones 0 a n son divisibles por la longitud
+        private static int ContarPalabras(int longitud, long[] codigo, int n)
+        {
+            int cont = 0;
+            for (int i = 0; i <= n; i++)
+            {
+                if (codigo[i] % longitud == 0)
+                {
+                    cont++;
+                }
+            }
+            return cont;
         }
     }
 }

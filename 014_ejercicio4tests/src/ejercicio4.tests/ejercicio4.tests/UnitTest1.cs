@@ -27,4 +27,35 @@ public class UnitTest1
         // El resultado debe ser 2
         Assert.Equal(2, cont);
     }
+
+    [Fact]
+    public void Program_GestionPalabras_MuestraCaracteresPalabrasYFrecuencias()
+    {
+        string ruta = Path.GetTempFileName();
+        File.WriteAllText(ruta, "El sol, el mar.\nSol");
+        Console.SetIn(new StringReader(ruta));
+        var salida = new StringWriter();
+        Console.SetOut(salida);
+
+        Program.GestionPalabras();
+        File.Delete(ruta);
+
+        string texto = salida.ToString();
+        Assert.Contains("Cantidad de caracteres: 19", texto);
+        Assert.Contains("Cantidad de palabras: 5", texto);
+        Assert.Contains("el: 2" + Environment.NewLine + "sol: 2" + Environment.NewLine + "mar: 1", texto);
+    }
+
+    [Fact]
+    public void Program_GestionPalabras_ArchivoInexistente()
+    {
+        Console.SetIn(new StringReader("/no/existe.txt"));
+        var salida = new StringWriter();
+        Console.SetOut(salida);
+
+        Program.GestionPalabras();
+
+        Assert.Contains("El archivo no existe.", salida.ToString());
+        Assert.DoesNotContain("Cantidad", salida.ToString());
+    }
 }
