@@ -9,8 +9,9 @@ namespace ejercicio5.tests
         public void Producto_Equals_ComparaPorCodigo()
         {
             var p1 = new Producto("Código", "Producto", 10.0);
-            var p2 = new Producto("Código", "Producto", 10.0);
+            var p2 = new Producto("Código", "Otro producto", 20.0);
             Assert.True(p1.Equals(p2));
+            Assert.False(p1.Equals(new Producto("Otro código", "Producto", 10.0)));
         }
 
         [Fact]
