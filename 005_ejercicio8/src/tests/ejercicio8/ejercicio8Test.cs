@@ -22,52 +22,59 @@ public class UnitTest1
         ventasArchivo.WriteLine("500");
         ventasArchivo.WriteLine("4000");
 
+        Console.SetIn(new StringReader(ventasArchivo.ToString()));
+        Console.SetOut(new StringWriter());
+
         // Act
-        Ejercicio8.LeeVentasMensuales(ventasArchivo);
+        double[] venta = Ejercicio8.LeeVentasMensuales();
 
         // Assert
-        Assert.Equal(1000, Ejercicio8.venta[0]);
-        Assert.Equal(1500, Ejercicio8.venta[1]);
-        Assert.Equal(800, Ejercicio8.venta[2]);
-        Assert.Equal(2000, Ejercicio8.venta[3]);
-        Assert.Equal(1200, Ejercicio8.venta[4]);
-        Assert.Equal(3000, Ejercicio8.venta[5]);
-        Assert.Equal(5000, Ejercicio8.venta[6]);
-        Assert.Equal(750, Ejercicio8.venta[7]);
-        Assert.Equal(1200, Ejercicio8.venta[8]);
-        Assert.Equal(2000, Ejercicio8.venta[9]);
-        Assert.Equal(500, Ejercicio8.venta[10]);
-        Assert.Equal(4000, Ejercicio8.venta[11]);
+        Assert.Equal(1000, venta[0]);
+        Assert.Equal(1500, venta[1]);
+        Assert.Equal(800, venta[2]);
+        Assert.Equal(2000, venta[3]);
+        Assert.Equal(1200, venta[4]);
+        Assert.Equal(3000, venta[5]);
+        Assert.Equal(5000, venta[6]);
+        Assert.Equal(750, venta[7]);
+        Assert.Equal(1200, venta[8]);
+        Assert.Equal(2000, venta[9]);
+        Assert.Equal(500, venta[10]);
+        Assert.Equal(4000, venta[11]);
     }
 
     [Fact]
     public void CalculaVentasTrimestrales_DeberiaCalcularCorrectamente()
     {
-        // Arrange (venta ya se obtuvo en la prueba anterior)
+        // Arrange: las ventas de la prueba anterior
+        double[] venta = { 1000, 1500, 800, 2000, 1200, 3000, 5000, 750, 1200, 2000, 500, 4000 };
+
         // Act
-        Ejercicio8.CalculaVentasTrimestrales();
+        double[] ventasTrimestre = Ejercicio8.CalculaVentasTrimestrales(venta);
 
         // Assert
-        Assert.Equal(4300, Ejercicio8.VentasTrimestre[0]);
-        Assert.Equal(9450, Ejercicio8.VentasTrimestre[1]);
-        Assert.Equal(10200, Ejercicio8.VentasTrimestre[2]);
-        Assert.Equal(7450, Ejercicio8.VentasTrimestre[3]);
+        Assert.Equal(3300, ventasTrimestre[0]);
+        Assert.Equal(6200, ventasTrimestre[1]);
+        Assert.Equal(6950, ventasTrimestre[2]);
+        Assert.Equal(6500, ventasTrimestre[3]);
     }
 
     [Fact]
     public void BuscaMejorTrimestre_DeberiaRetornarElMejor()
     {
         // Arrange
-        Ejercicio8.VentasTrimestre[0] = 4300;  // Primer trimestre
-        Ejercicio8.VentasTrimestre[1] = 9450;  // Segundo trimestre
-        Ejercicio8.VentasTrimestre[2] = 6200;  // Tercer trimestre
-        Ejercicio8.VentasTrimestre[3] = 7450;  // Cuarto trimestre
+        double[] ventasTrimestre = new double[4];
+        ventasTrimestre[0] = 4300;  // Primer trimestre
+        ventasTrimestre[1] = 9450;  // Segundo trimestre
+        ventasTrimestre[2] = 6200;  // Tercer trimestre
+        ventasTrimestre[3] = 7450;  // Cuarto trimestre
 
         // Act
-        int mejorTrimestre = Ejercicio8.BuscaMejorTrimestre();
+        var (mejorTrimestre, valor) = Ejercicio8.BuscaMejorTrimestre(ventasTrimestre);
 
-        // Assert
-        Assert.Equal(1, mejorTrimestre); 
+        // Assert: el segundo trimestre, que el programa muestra como "Q2"
+        Assert.Equal(2, mejorTrimestre); 
+        Assert.Equal(9450, valor);
     }
 
     [Fact]
@@ -82,16 +89,17 @@ public class UnitTest1
         }
 
         double ventaPromedio = totalVentas / 12;
-        Assert.Equal(1506.6666666666667, ventaPromedio);
+        Assert.Equal(1425, ventaPromedio);
+        var salida = new StringWriter();
+        Console.SetOut(salida);
 
         // Act
-        Ejercicio8.MuestraMesesSuperioresAlPromedio();
+        Ejercicio8.MuestraMesesSuperioresAlPromedio(ventasMensuales);
 
-        // Assert
-        Assert.True(ventasMensuales[1] > ventaPromedio);
-        Assert.True(ventasMensuales[2] > ventaPromedio);
-        Assert.True(ventasMensuales[4] > ventaPromedio);
-        Assert.True(ventasMensuales[6] > ventaPromedio);
-        Assert.True(ventasMensuales[9] > ventaPromedio);
+        // Assert: solo los meses por encima de 1425
+        foreach (var mes in new[] { "Marzo", "Mayo", "Junio", "Julio", "Octubre" })
+            Assert.Contains(mes, salida.ToString());
+        foreach (var mes in new[] { "Enero", "Febrero", "Abril", "Agosto", "Septiembre", "Noviembre", "Diciembre" })
+            Assert.DoesNotContain(mes, salida.ToString());
     }
 }

@@ -1,6 +1,6 @@
 using System;
 
-public class Program
+public class Ejercicio8
 {
     
     private static readonly string[] meses = {"Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio",
