@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Xunit;
 using ejercicio1;
 
@@ -11,8 +12,8 @@ namespace ejercicio1.tests
         public void Plato_Equals_SonIgualesSiNombreYPrecioCoinciden()
         {
             
-            Plato plato1 = new Plato { nombre = "Pasta Carbonara", precio = 15.50f };
-            Plato plato2 = new Plato { nombre = "Pasta Carbonara", precio = 15.50f };
+            Plato plato1 = new Plato("Pasta Carbonara", 15.50m, Categoria.Principal);
+            Plato plato2 = new Plato("Pasta Carbonara", 15.50m, Categoria.Principal);
 
             
             Assert.Equal(plato1, plato2);
@@ -22,13 +23,13 @@ namespace ejercicio1.tests
         public void Plato_ToString_DevuelveFormatoCorrecto()
         {
             
-            Plato plato = new Plato { nombre = "Salmón Grillado", precio = 12.99f };
+            Plato plato = new Plato("Salmón Grillado", 12.99m, Categoria.Principal);
 
             
             string resultado = plato.ToString();
 
             
-            Assert.Equal("Salmón Grillado - 13€", resultado);
+            Assert.Equal($"Salmón Grillado - {12.99m} - Principal", resultado);
         }
 
         [Fact]
@@ -36,8 +37,8 @@ namespace ejercicio1.tests
         {
             
             List<Plato> platos = new List<Plato>();
-            Plato nuevoPlato = new Plato { nombre = "Sopa de Lentejas", precio = 8.00f };
-            platos.Add(nuevoPlato);
+            Plato nuevoPlato = new Plato("Sopa de Lentejas", 8.00m, Categoria.Entrante);
+            Program.AñadePlato(platos, nuevoPlato);
 
             
             Assert.Contains(nuevoPlato, platos);
@@ -50,18 +51,18 @@ namespace ejercicio1.tests
             
             List<Plato> platos = new List<Plato>
             {
-                new Plato { nombre = "Plato 1", precio = 5 },
-                new Plato { nombre = "Plato 2", precio = 6 },
-                new Plato { nombre = "Plato 3", precio = 7 }
+                new Plato("Plato 1", 5, Categoria.Entrante),
+                new Plato("Plato 2", 6, Categoria.Principal),
+                new Plato("Plato 3", 7, Categoria.Postre)
             };
 
             
-            platos.RemoveAt(1);
+            Program.EliminaPlato(platos, 1);
 
             
             Assert.Equal(2, platos.Count);
-            Assert.DoesNotContain(platos, p => p.nombre == "Plato 2");
-            Assert.Equal("Plato 3", platos[1].nombre);
+            Assert.DoesNotContain(platos, p => p.Nombre == "Plato 2");
+            Assert.Equal("Plato 3", platos[1].Nombre);
         }
 
         [Fact]
@@ -70,24 +71,17 @@ namespace ejercicio1.tests
             
             List<Plato> platos = new List<Plato>
             {
-                new Plato { nombre = "Ensalada César", precio = 9 },
-                new Plato { nombre = "Filete de Ternera", precio = 20 }
+                new Plato("Ensalada César", 9, Categoria.Entrante),
+                new Plato("Filete de Ternera", 20, Categoria.Principal)
             };
-            string buscar = "Filete de Ternera";
+            Plato buscar = new Plato("Filete de Ternera", 20, Categoria.Principal);
+            var salida = new StringWriter();
+            Console.SetOut(salida);
+
+            Program.BuscaPlato(platos, buscar);
 
             
-            string resultado = "";
-            foreach (Plato plato in platos)
-            {
-                if (plato.nombre == buscar)
-                {
-                    resultado = "Plato encontrado: " + plato.nombre + " precio: " + plato.precio;
-                    break;
-                }
-            }
-
-            
-            Assert.Equal("Plato encontrado: Filete de Ternera precio: 20", resultado);
+            Assert.Contains("Plato encontrado en la posición: 1", salida.ToString());
         }
     }
 }
