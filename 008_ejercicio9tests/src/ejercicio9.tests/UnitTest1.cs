@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using ejercicio9;
 using ejercicio9.implementacion;
 using ejercicio9.interfas;
@@ -49,6 +50,22 @@ namespace ejercicio9.tests
             IPila<double> pila = new Pila<double>();
 
             Assert.Throws<InvalidOperationException>(() => pila.Pop());
+        }
+
+        [Fact]
+        public void Program_RegistraVelocidadesEnLaPila()
+        {
+            Console.SetIn(new StringReader("2\n90\nrapido\n120\n"));
+            var salida = new StringWriter();
+            Console.SetOut(salida);
+
+            Program.Main(new string[0]);
+
+            string texto = salida.ToString();
+            Assert.Equal(3, texto.Split("Ingrese la velocidad del vehiculo...").Length - 1);
+            Assert.Contains("Cantidad: 2", texto);
+            Assert.Contains("0 - 90", texto);
+            Assert.Contains("1 - 120", texto);
         }
     }
 }

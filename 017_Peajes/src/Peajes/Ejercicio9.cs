@@ -1,55 +1,6 @@
 using System;
-using System.Text;
+using ejercicio9.implementacion;
 namespace ejercicio9;
-public class Pila<T>{
-    private T[] datos = new T[4];
-    private int actual = -1;
-    public int Count{
-        get { return actual + 1; }
-    }
-    public void Push(T elemento){
-        if(actual + 1 == datos.Length){
-            Array.Resize(ref datos, datos.Length * 2);
-        }
-        datos[++actual] = elemento;
-    }
-    public T Pop()
-    {
-        if (EstaVacia())
-        {
-            throw new InvalidOperationException();
-        }
-        return datos[actual--];
-    }
-    public T Peek()
-    {
-        if (EstaVacia())
-        {
-            throw new InvalidOperationException();
-        }
-        return datos[actual];
-    }
-
-    public bool EstaVacia()
-    {
-        return actual == -1;
-    }
-    public override string ToString()
-    {
-        StringBuilder sb = new StringBuilder();
-        sb.Append("Cantidad: " + this.Count + "\n");
-        for (int i = 0; i < this.Count; i++)
-        {
-            sb.Append(i + " - " + datos[i]);
-            if (i < this.Count - 1)
-            {
-                sb.Append(", ");
-            }
-            sb.Append("\n");
-        }
-        return sb.ToString();
-    }
-}
 public class Program{
     public static void Main(string[] args){
         Random r = new Random();
@@ -59,13 +10,15 @@ public class Program{
         }while(!int.TryParse(Console.ReadLine(), out opcion));
 
         Console.WriteLine(" Presione cualquier letra para el siguiente vehiculo...");
+        Pila<int> velocidades = new Pila<int>();
         for(int i = 0; i < opcion; i++){
             Console.WriteLine("Ingrese la velocidad histórica del vehiculo");
             int velocidad;
             do{
-                Console.WriteLine("Ingrese la cantidad de vehiculos a registrar...");
+                Console.WriteLine("Ingrese la velocidad del vehiculo...");
             }while(!int.TryParse(Console.ReadLine(), out velocidad));
+            velocidades.Push(velocidad);
         }
-        
+        Console.WriteLine(velocidades);
     }
 }
