@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 using ejercicio10;
 
@@ -36,6 +37,29 @@ namespace ejercicio10.tests
 
             var t = p.Pop();
             Assert.Equal(3, ((ValorEntero)t).Valor);
+        }
+
+        [Fact]
+        public void Pila_PopVaciaYPushNulo()
+        {
+            var p = new Pila();
+
+            Assert.Throws<InvalidOperationException>(() => p.Pop());
+            Assert.False(p.Push(null));
+            Assert.Equal(0, p.Longitud);
+        }
+
+        [Fact]
+        public void Program_OperacionesConVectores()
+        {
+            double[] a = { 1, 2, 2 };
+            double[] b = { 3, 0, 4 };
+
+            Assert.Equal(new double[] { 4, 2, 6 }, Program.SumaVectores(a, b));
+            Assert.Equal(new double[] { -2, 2, -2 }, Program.RestaVectores(a, b));
+            Assert.Equal(11, Program.ProductoEscalar(a, b));
+            Assert.Equal(3, Program.CalculaMagnitud(a));
+            Assert.Equal(5, Program.CalculaMagnitud(b));
         }
     }
 }

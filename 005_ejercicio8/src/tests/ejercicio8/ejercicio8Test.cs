@@ -72,7 +72,8 @@ public class UnitTest1
         // Act
         var (mejorTrimestre, valor) = Ejercicio8.BuscaMejorTrimestre(ventasTrimestre);
 
-        // Assert: el segundo trimestre, que el programa muestra como "Q2"
+        // Assert
+        // el segundo trimestre, que el programa muestra como "Q2"
         Assert.Equal(2, mejorTrimestre); 
         Assert.Equal(9450, valor);
     }
@@ -96,7 +97,8 @@ public class UnitTest1
         // Act
         Ejercicio8.MuestraMesesSuperioresAlPromedio(ventasMensuales);
 
-        // Assert: solo los meses por encima de 1425
+        // Assert
+        // solo los meses por encima de 1425
         foreach (var mes in new[] { "Marzo", "Mayo", "Junio", "Julio", "Octubre" })
             Assert.Contains(mes, salida.ToString());
         foreach (var mes in new[] { "Enero", "Febrero", "Abril", "Agosto", "Septiembre", "Noviembre", "Diciembre" })
