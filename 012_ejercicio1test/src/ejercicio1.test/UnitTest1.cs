@@ -58,10 +58,11 @@ namespace ejercicio1.test
             string output = stringWriter.ToString();
 
             
-            Assert.Contains("Multiplo de 4", output);
-            Assert.Contains("Multiplo de 4", output);
-            Assert.Contains("Multiplo de 4", output);
-            Assert.Contains("Multiplo de 4", output);
+            Assert.Contains("Multiplo de 4: 4", output);
+            Assert.Contains("Multiplo de 4: 8", output);
+            Assert.Contains("Multiplo de 4: 16", output);
+            Assert.DoesNotContain("Multiplo de 4: 7", output);
+            Assert.DoesNotContain("Multiplo de 4: 6", output);
         }
 
         [Fact]
@@ -77,7 +78,7 @@ namespace ejercicio1.test
             Programa02.MuestraMultiplosDe4(testArray);
             string output = stringWriter.ToString();
 
-
+            Assert.DoesNotContain("Multiplo de 4", output);
         }
     }
 
