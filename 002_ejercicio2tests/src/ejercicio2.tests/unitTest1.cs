@@ -5,7 +5,7 @@ public class UnitTest1
     [Fact]
     public void Automovil_ToString_DevuelveFormatoCorrecto()
     {
-        var auto = new Automovil("ABC123", "Rojo", 2015, "Toyota", "Corolla");
+        var auto = new Automovil { Patente = "ABC123", Color = Color.Rojo, AñoFabricacion = 2015, Marca = "Toyota", Modelo = "Corolla" };
 
         var resultado = auto.ToString();
 
@@ -20,9 +20,9 @@ public class UnitTest1
     public void Program_AñadeAutomovil_AgregaALaLista()
     {
         var lista = new List<Automovil>();
-        var auto = new Automovil("XYZ999", "Azul", 2020, "Ford", "Focus");
+        var auto = new Automovil { Patente = "XYZ999", Color = Color.Azul, AñoFabricacion = 2020, Marca = "Ford", Modelo = "Focus" };
 
-        lista.Add(auto);
+        Program.AñadeAutomovil(lista, auto);
 
         Assert.Single(lista);
         Assert.Equal("XYZ999", lista[0].Patente);
@@ -33,11 +33,11 @@ public class UnitTest1
     {
         var lista = new List<Automovil>
         {
-            new Automovil("A1", "Rojo", 2010, "X", "Y"),
-            new Automovil("A2", "Azul", 2011, "X", "Y")
+            new Automovil { Patente = "A1", Color = Color.Rojo, AñoFabricacion = 2010, Marca = "X", Modelo = "Y" },
+            new Automovil { Patente = "A2", Color = Color.Azul, AñoFabricacion = 2011, Marca = "X", Modelo = "Y" }
         };
 
-        lista.RemoveAt(0);
+        Program.EliminaAutomovil(lista, 0);
 
         Assert.Single(lista);
         Assert.Equal("A2", lista[0].Patente);
@@ -48,12 +48,12 @@ public void Program_AutomovilesPorAñoFabricacion_FiltraCorrectamente()
 {
     var lista = new List<Automovil>
     {
-        new Automovil("A1", "Rojo", 2011, "X", "Y"),
-        new Automovil("A2", "Azul", 2011, "X", "Y"),
-        new Automovil("A3", "Verde", 2012, "X", "Y")
+        new Automovil { Patente = "A1", Color = Color.Rojo, AñoFabricacion = 2011, Marca = "X", Modelo = "Y" },
+        new Automovil { Patente = "A2", Color = Color.Azul, AñoFabricacion = 2011, Marca = "X", Modelo = "Y" },
+        new Automovil { Patente = "A3", Color = Color.Negro, AñoFabricacion = 2012, Marca = "X", Modelo = "Y" }
     };
 
-    var resultado = lista.Where(a => a.AñoFabricacion == 2011).ToList();
+    var resultado = Program.AutomovilesPorAñoFabricacion(lista, 2011);
 
     Assert.Equal(2, resultado.Count);
     Assert.All(resultado, a => Assert.Equal(2011, a.AñoFabricacion));
@@ -64,15 +64,12 @@ public void Program_AutomovilesPorAñoFabricacion_FiltraCorrectamente()
     {
         var lista = new List<Automovil>
         {
-            new Automovil("A1", "Rojo", 2011, "X", "Y"),
-            new Automovil("A2", "Azul", 2011, "X", "Y"),
-            new Automovil("A3", "Rojo", 2012, "X", "Y")
+            new Automovil { Patente = "A1", Color = Color.Rojo, AñoFabricacion = 2011, Marca = "X", Modelo = "Y" },
+            new Automovil { Patente = "A2", Color = Color.Azul, AñoFabricacion = 2011, Marca = "X", Modelo = "Y" },
+            new Automovil { Patente = "A3", Color = Color.Rojo, AñoFabricacion = 2012, Marca = "X", Modelo = "Y" }
         };
 
-        var resultado = lista
-                        .Where(a => a.AñoFabricacion == 2011 &&
-                                    a.Color.Equals("Rojo", StringComparison.OrdinalIgnoreCase))
-                        .ToList();
+        var resultado = Program.AutomovilesPorAñoFabricacionYColor(lista, 2011, Color.Rojo);
 
         Assert.Single(resultado);
         Assert.Equal("A1", resultado[0].Patente);

@@ -1,5 +1,6 @@
 namespace ejercicio2;
 public record Automovil{
+    public String Patente {get; init;}
     public String Marca {get; init;}
     public String Modelo {get; init;}
     public int Cilindrada {get; init;}

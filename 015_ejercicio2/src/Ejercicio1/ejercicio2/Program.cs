@@ -2,7 +2,23 @@ namespace ejercicio2;
 public class Program
 {
     public static void Main(string[] args){
-        Console.WriteLine("Hello, World!");
+        List<Automovil> lista = new List<Automovil>();
+
+        Console.WriteLine("* Carga inicial de automoviles");
+        AñadeAutomovil(lista, new Automovil{ Patente = "1234ABC", Marca = "Toyota", Modelo = "Corolla", Cilindrada = 1800, AñoFabricacion = 2015, Color = Color.Rojo });
+        AñadeAutomovil(lista, new Automovil{ Patente = "5678DEF", Marca = "Ford", Modelo = "Focus", Cilindrada = 1600, AñoFabricacion = 2015, Color = Color.Azul });
+        AñadeAutomovil(lista, new Automovil{ Patente = "9012GHI", Marca = "Seat", Modelo = "Ibiza", Cilindrada = 1400, AñoFabricacion = 2020, Color = Color.Rojo });
+        MostrarLista(lista);
+
+        Console.WriteLine("* Automoviles de 2015");
+        MostrarLista(AutomovilesPorAñoFabricacion(lista, 2015));
+
+        Console.WriteLine("* Automoviles de 2015 de color Rojo");
+        MostrarLista(AutomovilesPorAñoFabricacionYColor(lista, 2015, Color.Rojo));
+
+        Console.WriteLine("* Eliminando automovil en indice 0");
+        EliminaAutomovil(lista, 0);
+        MostrarLista(lista);
     }
     public static void AñadeAutomovil(List<Automovil> lista, Automovil auto){
         lista.Add(auto);
