@@ -133,6 +133,8 @@ public class Program
 
         restaurante.AñadeCliente(cliente1);
 
+        restaurante.EncolaPedido(cliente1.HistorialPedidos[0]);
+
         restaurante.MuestraMenu();
         restaurante.MuestraColaPedidos();
     }
