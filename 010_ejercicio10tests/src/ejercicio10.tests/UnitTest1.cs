@@ -27,7 +27,7 @@ namespace ejercicio10.tests
             foreach (var v in p)
             {
                 Assert.True(v is ValorEntero);
-                Assert.Equal(esperado[i], ((ValorEntero)v).Valor);
+                Assert.Equal(esperado[i], v.Valor);
                 i++;
             }
             Assert.Equal(3, i);
@@ -36,7 +36,7 @@ namespace ejercicio10.tests
             Assert.Equal(3, p.Longitud);
 
             var t = p.Pop();
-            Assert.Equal(3, ((ValorEntero)t).Valor);
+            Assert.Equal(3, t.Valor);
         }
 
         [Fact]

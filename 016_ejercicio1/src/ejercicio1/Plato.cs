@@ -33,9 +33,9 @@ public class Plato{
 
     public override bool Equals(object obj)
     {
-        if (obj is null or not Plato) return false;
+        if (obj is not Plato plato) return false;
 
-        return this == (Plato)obj;
+        return this == plato;
     }
 
     public override int GetHashCode()
