@@ -3,15 +3,14 @@ using ejercicio9.implementacion;
 namespace ejercicio9;
 public class Program{
     public static void Main(string[] args){
-        Random r = new Random();
-        int opcion;
+        int cantidadVehiculos;
         do{
             Console.WriteLine("Ingrese la cantidad de vehiculos a registrar...");
-        }while(!int.TryParse(Console.ReadLine(), out opcion));
+        }while(!int.TryParse(Console.ReadLine(), out cantidadVehiculos));
 
         Console.WriteLine(" Presione cualquier letra para el siguiente vehiculo...");
         Pila<int> velocidades = new Pila<int>();
-        for(int i = 0; i < opcion; i++){
+        for(int i = 0; i < cantidadVehiculos; i++){
             Console.WriteLine("Ingrese la velocidad histórica del vehiculo");
             int velocidad;
             do{
