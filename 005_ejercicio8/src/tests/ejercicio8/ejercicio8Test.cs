@@ -85,11 +85,11 @@ public class UnitTest1
         double[] ventasMensuales = { 500, 1200, 2000, 800, 3000, 1500, 2500, 900, 1100, 1600, 950, 1050 };
         double totalVentas = 0;
         
-        foreach (var vlor in ventasMensuales) { 
-            totalVentas += vlor;
+        foreach (var valor in ventasMensuales) { 
+            totalVentas += valor;
         }
 
-        double ventaPromedio = totalVentas / 12;
+        double ventaPromedio = totalVentas / ventasMensuales.Length;
         Assert.Equal(1425, ventaPromedio);
         var salida = new StringWriter();
         Console.SetOut(salida);

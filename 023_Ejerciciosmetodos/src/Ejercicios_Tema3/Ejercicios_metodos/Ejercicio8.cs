@@ -10,7 +10,7 @@ public class Ejercicio8
     public static double[] LeeVentasMensuales()
     {
         Console.WriteLine("Introduce las ventas mensuales del año:");
-        double[] ventas = new double[12];
+        double[] ventas = new double[meses.Length];
         
         for (int i = 0; i < ventas.Length; i++)
         {
