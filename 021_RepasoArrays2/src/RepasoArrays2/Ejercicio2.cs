@@ -2,7 +2,7 @@ using System;
 
 public class Program
 {
-    // 3. Método que genera un array de 10 caracteres (letras mayúsculas y minúsculas aleatorias)
+    // Método que genera un array de 10 caracteres (letras mayúsculas y minúsculas aleatorias)
     public static char[] GeneraCaracteresAleatorios()
     {
         char[] caracteres = new char[10];
@@ -24,7 +24,7 @@ public class Program
         return caracteres;
     }
 
-    // 4. Método que convierte las mayúsculas en minúsculas y viceversa
+    // Método que convierte las mayúsculas en minúsculas y viceversa
     public static void ConvierteMayusculasMinusculas(char[] caracteres)
     {
         for (int i = 0; i < caracteres.Length; i++)
@@ -51,7 +51,7 @@ public class Program
         Console.WriteLine();
     }
 
-    // 5. Método Main que muestra el array, cambia, y muestra de nuevo
+    // Método Main que muestra el array, cambia, y muestra de nuevo
     public static void Main(string[] args)
     {
         Console.WriteLine("Ejercicio 2: Conversión mayúsculas y minúsculas\n");

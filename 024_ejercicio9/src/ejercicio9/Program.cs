@@ -90,17 +90,17 @@ public class Program
         Console.Write("Introduce un texto: ");
         string texto = Console.ReadLine() ?? "";
 
-        // 2. Separar las palabras
+        // Separar las palabras
         string[] palabras = SeparaPalabras(texto);
 
-        // 3. Buscar palabra más larga y más corta
+        // Buscar palabra más larga y más corta
         string masLarga = BuscaPalabraMasLarga(palabras);
         string masCorta = BuscaPalabraMasCorta(palabras);
 
-        // 4. Obtener palabras únicas
+        // Obtener palabras únicas
         string[] unicas = ObtenPalabrasUnicas(palabras);
 
-        // 6. Mostrar resultados
+        // Mostrar resultados
         Console.WriteLine("\n--- ANÁLISIS DEL TEXTO ---");
         Console.WriteLine("Texto original: " + texto);
         Console.WriteLine($"Número de palabras: {palabras.Length}");
